@@ -104,9 +104,8 @@ namespace com.zalrafen
             }
             else
             {
-                // A non-null value is cast to Array, so a non-array value throws here, and that
-                // path has no catch.
-                if (((Array)v).Length == 0)
+                // A non-array value, such as a List, comes back as it is.
+                if (v is Array && ((Array)v).Length == 0)
                 {
                     v = Array.CreateInstance(baseType, 1);
                     try

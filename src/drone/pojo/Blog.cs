@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System;
-using com.zalrafen.@object;
 using System.Dynamic;
 
 namespace drone.pojo

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using com.zalrafen.@object;
 using System.Dynamic;
 
 namespace drone.user.pojo

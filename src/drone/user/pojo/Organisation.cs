@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using com.zalrafen.@object;
 using System.Dynamic;
 
 namespace drone.user.pojo

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Dynamic;
-using com.zalrafen.@object;
 
 namespace drone.user.pojo
 {

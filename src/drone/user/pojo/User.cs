@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using com.zalrafen.@object;
 using System.Dynamic;
 
 namespace drone.user.pojo

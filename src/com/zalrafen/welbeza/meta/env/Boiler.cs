@@ -1,4 +1,3 @@
-using com.zalrafen.utility;
 
 namespace com.zalrafen.welbeza.meta.env
 {

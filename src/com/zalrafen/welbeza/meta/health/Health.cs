@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using com.zalrafen.utility;
 
 namespace com.zalrafen.welbeza.meta.health
 {

@@ -27,8 +27,8 @@ public class HkClientListResponse<T> {
                     }
             }public System.Collections.Generic.List<System.Object> data_1 {
                     get {
-                        // List is not an array: null gives null, and a non-null list throws
-                        // without a catch.
+                        // List is not an array: null gives null, and a non-null list comes back
+                        // as it is.
                         return (System.Collections.Generic.List<System.Object>)Stub.GetNotNullArray(_data,"HkClientListResponse.data",typeof(System.Collections.Generic.List<System.Object>),__needLog);
                     }
                     set {

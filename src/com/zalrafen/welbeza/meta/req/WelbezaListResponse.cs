@@ -36,8 +36,8 @@ public class WelbezaListResponse<T> {
                     }
             }public System.Collections.Generic.List<object> data_1 {
                     get {
-                        // List is not an array: null gives null, and a non-null list throws
-                        // without a catch.
+                        // List is not an array: null gives null, and a non-null list comes back
+                        // as it is.
                         return (System.Collections.Generic.List<object>)Stub.GetNotNullArray(_data,"WelbezaListResponse.data",typeof(System.Collections.Generic.List<object>),__needLog);
                     }
                     set {

@@ -33,7 +33,7 @@ public class WelbezaObjResponse<T> {
             }public object data_1 {
                     get {
                         // GetElementType of object is null: a null data gives null, and a non-null
-                        // non-array throws without a catch.
+                        // non-array comes back as it is.
                         return Stub.GetNotNullArray(_data,"WelbezaObjResponse.data",typeof(object),__needLog);
                     }
                     set {

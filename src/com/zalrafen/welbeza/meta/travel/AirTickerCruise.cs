@@ -44,7 +44,7 @@ public class AirTickerCruise {
             }public System.Collections.Generic.List<TravelIndex> moveIn_1 {
                     get {
                         // List is not an array, so GetNotNullArray returns null for a null list
-                        // and throws, without a catch, for a non-null one.
+                        // and the list as it is for a non-null one.
                         return (System.Collections.Generic.List<TravelIndex>)Stub.GetNotNullArray(_moveIn,"AirTickerCruise.moveIn",typeof(System.Collections.Generic.List<TravelIndex>),__needLog);
                     }
                     set {

@@ -35,7 +35,7 @@ public class TravelIndex {
             }public System.Collections.Generic.List<System.Object> data_1 {
                     get {
                         // List is not an array: a null list comes back as null, and a non-null one
-                        // throws in the cast to Array without a catch.
+                        // comes back as it is.
                         return (System.Collections.Generic.List<System.Object>)Stub.GetNotNullArray(_data,"TravelIndex.data",typeof(System.Collections.Generic.List<System.Object>),__needLog);
                     }
                     set {
