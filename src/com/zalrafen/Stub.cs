@@ -372,8 +372,8 @@ namespace com.zalrafen
                 }
                 catch (WebException ex)
                 {
-                    // HTTP error replies are also recorded as NotFound; their body is read but,
-                    // when it decodes, the result is still returned.
+                    // HTTP error replies are also recorded as NotFound; their body is read only
+                    // for the log below.
                     status = HttpStatusCode.NotFound;
                     if (ex.Response != null)
                     {
@@ -389,9 +389,9 @@ namespace com.zalrafen
 
                 }
 
-                // Replies of 18 characters or fewer, or any containing "rooterror", are treated as
-                // failures.
-                if (rawData.Length > 18 && !rawData.Contains("rooterror"))
+                // Only an OK reply decodes; replies of 18 characters or fewer, or any containing
+                // "rooterror", are treated as failures.
+                if (status == HttpStatusCode.OK && rawData.Length > 18 && !rawData.Contains("rooterror"))
                 {
                     var message = (DroneMessage)JsonConvert.DeserializeObject(rawData, typeof(DroneMessage));
                     // The payload in "res" is itself a JSON string and is decoded again into
