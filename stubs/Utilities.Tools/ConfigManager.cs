@@ -41,27 +41,22 @@ namespace Utilities.Tools
 
         private static void OnFileChanged(object sender, FileSystemEventArgs e)
         {
-            var changed = new List<KeyValuePair<string, Action<object, string, string>>>();
-            Dictionary<string, string> values;
+            // The callbacks run outside the lock, each with the new value it was found to have.
+            var calls = new List<Action>();
             lock (_listeners)
             {
-                values = Read();
+                var values = Read();
                 foreach (var listener in _listeners)
                 {
                     string oldValue, newValue;
                     _values.TryGetValue(listener.Key, out oldValue);
                     values.TryGetValue(listener.Key, out newValue);
                     if (oldValue != newValue)
-                        changed.Add(listener);
+                        calls.Add(() => listener.Value(sender, listener.Key, newValue));
                 }
                 _values = values;
             }
-            foreach (var listener in changed)
-            {
-                string value;
-                values.TryGetValue(listener.Key, out value);
-                listener.Value(sender, listener.Key, value);
-            }
+            calls.ForEach(call => call());
         }
 
         private static Dictionary<string, string> Read()
