@@ -80,9 +80,9 @@ namespace Backend.Server
                 body = reader.ReadToEnd();
             foreach (string field in body.Split('&'))
             {
-                // Stub sends the values as they are, without URL encoding.
+                // Stub sends the values URL-encoded.
                 if (field.StartsWith("params[]="))
-                    parameters.Add(field.Substring("params[]=".Length));
+                    parameters.Add(WebUtility.UrlDecode(field.Substring("params[]=".Length)));
             }
 
             int status;

@@ -9,6 +9,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Web;
 using Backend.Server;
 using com.zalrafen;
 using com.zalrafen.welbeza.impl;
@@ -28,7 +29,7 @@ namespace Backend.Tests
     ""getCompanyInfo"": [ { ""orgId"": 1, ""simpleName"": ""One"" }, { ""orgId"": 2, ""simpleName"": ""Two"" } ],
     ""getCompanyData"": { ""1"": { ""beds"": 10 }, ""2"": { ""beds"": 20 } },
     ""getBoilerRealTimeData"": { ""code"": ""0"", ""data"": { ""temperature"": 70.5, ""stop"": true } },
-    ""getManageIndex"": { ""start|end"": { ""value1"": ""90"" } }
+    ""getManageIndex"": { ""start|end"": { ""value1"": ""90"" }, ""|end"": { ""value1"": ""5"" } }
   },
   ""hk"": {
     ""getCameras"": [ { ""cameraUuid"": ""c1"", ""cameraChannelNum"": 1 }, { ""cameraUuid"": ""c2"" } ],
@@ -102,6 +103,8 @@ namespace Backend.Tests
             Assert.Equal("POST", _seen.HttpMethod);
             Assert.Equal("/client.ajax?ut=123&service=welbeza&method=getManageIndex", _seen.Url.PathAndQuery);
             Assert.Equal("&params[]=2026-01-01&params[]=2026-06-30&", _seenBody);
+            client.getManageIndex("a&b=c+d", "end");
+            Assert.Equal(new[] { "a&b=c+d", "end" }, HttpUtility.ParseQueryString(_seenBody).GetValues("params[]"));
             NameValueCollection headers = _seen.Headers;
             string signature = Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes("<client-key>" + headers["timestamp"]))).ToLowerInvariant();
             Assert.Equal(signature, headers["signature"]);
@@ -128,6 +131,8 @@ namespace Backend.Tests
             client.SetServer(this, "server", server);
             client.getCompanyData("1");
             Assert.Equal(3, Requests("getCompanyData [\"1\"]"));
+            Assert.Equal("5", client.getManageIndex(null, "end").value1);
+            Assert.Null(client.getManageIndex("end", null));
 
             object first = client.Invoke("welbeza", "getCompanyInfo", new object[0], typeof(List<Company>), 1);
             Thread.Sleep(1100);

@@ -19,10 +19,10 @@ namespace com.zalrafen
     {
         public static bool RealData = true;
         /// <summary>
-        /// Per thread; turned off during key building, posting and decoding so null fields touched
-        /// there are not logged as warnings.
+        /// Per thread and on by default; turned off during key building, posting and decoding so
+        /// null fields touched there are not logged as warnings.
         /// </summary>
-        public static ThreadLocal<bool> NeedLog = new ThreadLocal<bool>();
+        public static ThreadLocal<bool> NeedLog = new ThreadLocal<bool>(() => true);
         /// <summary>
         /// Keyed by "service|method", then by a parameter string; shared by every Stub instance.
         /// </summary>
@@ -189,8 +189,8 @@ namespace com.zalrafen
                 string[] requestKey = GetRequestKey(service, name, parameters);
                 Dictionary<string, CValue> funcCache;
                 string serviceKey = requestKey[0];
-                // Only the outer dictionary is locked; the inner per-method dictionary is read and
-                // written without a lock.
+                // The outer dictionary and each inner per-method dictionary are read and written
+                // under their own lock; the lock is not held while the server is asked.
                 lock (_cache)
                 {
                     if (_cache.ContainsKey(serviceKey))
@@ -206,7 +206,10 @@ namespace com.zalrafen
                 string key = requestKey[1];
 
                 // An entry is refetched only when it is strictly past ExpiredTime.
-                if (!funcCache.ContainsKey(key) || DateTime.Now.CompareTo(funcCache[key].ExpiredTime) > 0)
+                bool expired;
+                lock (funcCache)
+                    expired = !funcCache.ContainsKey(key) || DateTime.Now.CompareTo(funcCache[key].ExpiredTime) > 0;
+                if (expired)
                 {
                     HttpStatusCode status;
                     result =RequestServer(service, name, parameters, returnType, out status);
@@ -217,18 +220,21 @@ namespace com.zalrafen
                         var val = new CValue(result);
                         val.UpdateTime=DateTime.Now;
                         val.ExpiredTime = DateTime.Now.AddSeconds(lifeCycle);
-                        funcCache[key] = val;
+                        lock (funcCache)
+                            funcCache[key] = val;
                     }
                     else
                     {
-                        // If the server fails and an old value exists, its expiry moves ahead by
-                        // at most 30 seconds. For example, with a 300 s lifeCycle it moves 30 s;
-                        // with 10 s it moves 10 s. This limits retries, but this call still
-                        // returns null.
-                        if (status != HttpStatusCode.OK && funcCache.ContainsKey(key))
+                        // If the server fails and an old value exists, its expiry is set at most 30
+                        // seconds from now. For example, with a 300 s lifeCycle it is 30 s; with
+                        // 10 s it is 10 s. This limits retries, but this call still returns null.
+                        lock (funcCache)
                         {
-                            var val = funcCache[key];
-                            val.ExpiredTime = val.ExpiredTime.AddSeconds(Math.Min(30, lifeCycle));
+                            if (status != HttpStatusCode.OK && funcCache.ContainsKey(key))
+                            {
+                                var val = funcCache[key];
+                                val.ExpiredTime = DateTime.Now.AddSeconds(Math.Min(30, lifeCycle));
+                            }
                         }
                         if(logNull&&returnType!=typeof(void))
                             Log.Warning("Stub", "Result of " + service + "." + name + " is null.");
@@ -236,7 +242,8 @@ namespace com.zalrafen
                 }
                 else
                 {
-                    result =funcCache[key].Value ;
+                    lock (funcCache)
+                        result =funcCache[key].Value ;
                 }
                 return result;
             }
@@ -249,8 +256,8 @@ namespace com.zalrafen
         #region helper
 
         /// <summary>
-        /// Returns {serviceKey, parameterKey}. Null parameters are skipped, so (null, 1) and (1)
-        /// share a key. No parameters gives "&lt;null&gt;".
+        /// Returns {serviceKey, parameterKey}. A null parameter keys as an empty value, as it is
+        /// sent. No parameters gives "&lt;null&gt;".
         /// </summary>
         private string[] GetRequestKey(string service, string name, object[] parameters)
         {
@@ -266,10 +273,10 @@ namespace com.zalrafen
                     foreach (object p in parameters)
                     {
                         if (p == null)
-                            continue;
+                            key += "|";
                         // Primitives, strings and DateTime use ToString, so the key depends on
                         // culture; other types are turned into JSON.
-                        if (p.GetType().IsPrimitive || p is string || p is DateTime)
+                        else if (p.GetType().IsPrimitive || p is string || p is DateTime)
                             key += p + "|";
                         else
                             key += JsonConvert.SerializeObject(p) + "|";
@@ -318,8 +325,7 @@ namespace com.zalrafen
                     WebResponse webResponse;
                     if (parameters != null && parameters.Length != 0)
                     {
-                        // Values are appended without URL encoding, so '&' or '=' in a value
-                        // changes the form fields.
+                        // Values are URL-encoded, so '&', '=' or '+' in a value stays in its field.
                         string postData = "&";
                         NeedLog.Value = false;
                         foreach (object p in parameters)
@@ -327,11 +333,11 @@ namespace com.zalrafen
                             if (p == null)
                                 postData += "params[]=&";
                             else if (p.GetType().IsPrimitive || p is string || p is DateTime)
-                                postData += "params[]=" + p + "&";
+                                postData += "params[]=" + WebUtility.UrlEncode(p.ToString()) + "&";
                             else if (p is Array)
-                                postData += "params[]=" + JsonConvert.SerializeObject(p) + "&";
+                                postData += "params[]=" + WebUtility.UrlEncode(JsonConvert.SerializeObject(p)) + "&";
                             else
-                                postData += "params[]=" + JsonConvert.SerializeObject(p) + "&";
+                                postData += "params[]=" + WebUtility.UrlEncode(JsonConvert.SerializeObject(p)) + "&";
                         }
                         NeedLog.Value = true;
                         Log.Debug("Stub", "Post Data:" + postData);
