@@ -32,11 +32,6 @@ namespace drone.pojo
 
     public long createByUuid__(long defaultValue)
     {
-      long createByUuid = this.createByUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return createByUuid;
     }
 
@@ -46,11 +41,6 @@ namespace drone.pojo
     /// </summary>
     public DateTime createDate__(DateTime defaultValue)
     {
-      DateTime createDate = this.createDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return createDate;
     }
 
@@ -95,31 +85,16 @@ namespace drone.pojo
 
     public long updateByUuid__(long defaultValue)
     {
-      long updateByUuid = this.updateByUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return updateByUuid;
     }
 
     public DateTime updateDate__(DateTime defaultValue)
     {
-      DateTime updateDate = this.updateDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return updateDate;
     }
 
     public long uuid__(long defaultValue)
     {
-      long uuid = this.uuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return uuid;
     }
     #endregion

@@ -17,11 +17,6 @@ namespace drone.pojo
     /// </summary>
     public int cameraChannelNum__(int defaultValue)
     {
-      int cameraChannelNum = this.cameraChannelNum;
-      if (false)
-      {
-        return defaultValue;
-      }
       return cameraChannelNum;
     }
 
@@ -48,11 +43,6 @@ namespace drone.pojo
     /// </summary>
     public int cameraType__(int defaultValue)
     {
-      int cameraType = this.cameraType;
-      if (false)
-      {
-        return defaultValue;
-      }
       return cameraType;
     }
 
@@ -76,21 +66,11 @@ namespace drone.pojo
 
     public long createByUuid__(long defaultValue)
     {
-      long createByUuid = this.createByUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return createByUuid;
     }
 
     public DateTime createDate__(DateTime defaultValue)
     {
-      DateTime createDate = this.createDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return createDate;
     }
 
@@ -117,21 +97,11 @@ namespace drone.pojo
     /// </summary>
     public int onLineStatus__(int defaultValue)
     {
-      int onLineStatus = this.onLineStatus;
-      if (false)
-      {
-        return defaultValue;
-      }
       return onLineStatus;
     }
 
     public int orderNum__(int defaultValue)
     {
-      int orderNum = this.orderNum;
-      if (false)
-      {
-        return defaultValue;
-      }
       return orderNum;
     }
 
@@ -173,11 +143,6 @@ namespace drone.pojo
 
     public int smartSupport__(int defaultValue)
     {
-      int smartSupport = this.smartSupport;
-      if (false)
-      {
-        return defaultValue;
-      }
       return smartSupport;
     }
 
@@ -210,11 +175,6 @@ namespace drone.pojo
 
     public long updateByUuid__(long defaultValue)
     {
-      long updateByUuid = this.updateByUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return updateByUuid;
     }
 
@@ -224,11 +184,6 @@ namespace drone.pojo
     /// </summary>
     public DateTime updateDate__(DateTime defaultValue)
     {
-      DateTime updateDate = this.updateDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return updateDate;
     }
 

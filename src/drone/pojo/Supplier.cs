@@ -40,21 +40,11 @@ namespace drone.pojo
 
     public long createByUuid__(long defaultValue)
     {
-      long createByUuid = this.createByUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return createByUuid;
     }
 
     public DateTime createDate__(DateTime defaultValue)
     {
-      DateTime createDate = this.createDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return createDate;
     }
 
@@ -86,11 +76,6 @@ namespace drone.pojo
     /// </summary>
     public long paymentTermUuid__(long defaultValue)
     {
-      long paymentTermUuid = this.paymentTermUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return paymentTermUuid;
     }
 
@@ -123,11 +108,6 @@ namespace drone.pojo
 
     public long updateByUuid__(long defaultValue)
     {
-      long updateByUuid = this.updateByUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return updateByUuid;
     }
 
@@ -136,21 +116,11 @@ namespace drone.pojo
     /// </summary>
     public DateTime updateDate__(DateTime defaultValue)
     {
-      DateTime updateDate = this.updateDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return updateDate;
     }
 
     public long uuid__(long defaultValue)
     {
-      long uuid = this.uuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return uuid;
     }
     #endregion

@@ -72,11 +72,6 @@ namespace drone.user.pojo
     /// </summary>
     public long manager__(long defaultValue)
     {
-      long manager = this.manager;
-      if (false)
-      {
-        return defaultValue;
-      }
       return manager;
     }
 
@@ -100,11 +95,6 @@ namespace drone.user.pojo
 
     public long parentUuid__(long defaultValue)
     {
-      long parentUuid = this.parentUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return parentUuid;
     }
 
@@ -119,11 +109,6 @@ namespace drone.user.pojo
 
     public long uuid__(long defaultValue)
     {
-      long uuid = this.uuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return uuid;
     }
     #endregion

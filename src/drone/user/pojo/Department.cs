@@ -67,11 +67,6 @@ namespace drone.user.pojo
 
     public long manager__(long defaultValue)
     {
-      long manager = this.manager;
-      if (false)
-      {
-        return defaultValue;
-      }
       return manager;
     }
 
@@ -95,11 +90,6 @@ namespace drone.user.pojo
 
     public long parentUuid__(long defaultValue)
     {
-      long parentUuid = this.parentUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return parentUuid;
     }
 
@@ -127,21 +117,11 @@ namespace drone.user.pojo
     /// </summary>
     public int sno__(int defaultValue)
     {
-      int sno = this.sno;
-      if (false)
-      {
-        return defaultValue;
-      }
       return sno;
     }
 
     public long srManager__(long defaultValue)
     {
-      long srManager = this.srManager;
-      if (false)
-      {
-        return defaultValue;
-      }
       return srManager;
     }
 
@@ -174,11 +154,6 @@ namespace drone.user.pojo
 
     public long uuid__(long defaultValue)
     {
-      long uuid = this.uuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return uuid;
     }
     #endregion

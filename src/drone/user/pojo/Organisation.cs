@@ -26,11 +26,6 @@ namespace drone.user.pojo
     #region default values
     public bool builtin__(bool defaultValue)
     {
-      bool builtin = this.builtin;
-      if (false)
-      {
-        return defaultValue;
-      }
       return builtin;
     }
 
@@ -61,11 +56,6 @@ namespace drone.user.pojo
 
     public long companyUuid__(long defaultValue)
     {
-      long companyUuid = this.companyUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return companyUuid;
     }
 
@@ -107,41 +97,21 @@ namespace drone.user.pojo
 
     public long parentUuid__(long defaultValue)
     {
-      long parentUuid = this.parentUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return parentUuid;
     }
 
     public int sno__(int defaultValue)
     {
-      int sno = this.sno;
-      if (false)
-      {
-        return defaultValue;
-      }
       return sno;
     }
 
     public long statusUuid__(long defaultValue)
     {
-      long statusUuid = this.statusUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return statusUuid;
     }
 
     public long uuid__(long defaultValue)
     {
-      long uuid = this.uuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return uuid;
     }
     #endregion

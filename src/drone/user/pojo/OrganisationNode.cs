@@ -21,11 +21,6 @@ namespace drone.user.pojo
 
     public long parentUuid__(long defaultValue)
     {
-      long parentUuid = this.parentUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return parentUuid;
     }
     #endregion

@@ -26,11 +26,6 @@ namespace drone.user.pojo
     /// </summary>
     public bool manager__(bool defaultValue)
     {
-      bool manager = this.manager;
-      if (false)
-      {
-        return defaultValue;
-      }
       return manager;
     }
 
@@ -54,21 +49,11 @@ namespace drone.user.pojo
 
     public long parentUuid__(long defaultValue)
     {
-      long parentUuid = this.parentUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return parentUuid;
     }
 
     public long uuid__(long defaultValue)
     {
-      long uuid = this.uuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return uuid;
     }
     #endregion

@@ -17,11 +17,6 @@ namespace drone.user.pojo
     /// </summary>
     public bool applied__(bool defaultValue)
     {
-      bool applied = this.applied;
-      if (false)
-      {
-        return defaultValue;
-      }
       return applied;
     }
 

@@ -24,11 +24,6 @@ namespace drone.user.pojo
     #region default values
     public bool builtin__(bool defaultValue)
     {
-      bool builtin = this.builtin;
-      if (false)
-      {
-        return defaultValue;
-      }
       return builtin;
     }
 
@@ -47,11 +42,6 @@ namespace drone.user.pojo
     /// </summary>
     public DateTime createDate__(DateTime defaultValue)
     {
-      DateTime createDate = this.createDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return createDate;
     }
 
@@ -88,11 +78,6 @@ namespace drone.user.pojo
 
     public DateTime updateDate__(DateTime defaultValue)
     {
-      DateTime updateDate = this.updateDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return updateDate;
     }
 
@@ -107,11 +92,6 @@ namespace drone.user.pojo
 
     public long uuid__(long defaultValue)
     {
-      long uuid = this.uuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return uuid;
     }
     #endregion

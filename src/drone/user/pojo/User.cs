@@ -25,11 +25,6 @@ namespace drone.user.pojo
     /// </summary>
     public int age__(int defaultValue)
     {
-      int age = this.age;
-      if (false)
-      {
-        return defaultValue;
-      }
       return age;
     }
 
@@ -38,21 +33,11 @@ namespace drone.user.pojo
     /// </summary>
     public DateTime birthday__(DateTime defaultValue)
     {
-      DateTime birthday = this.birthday;
-      if (false)
-      {
-        return defaultValue;
-      }
       return birthday;
     }
 
     public bool builtin__(bool defaultValue)
     {
-      bool builtin = this.builtin;
-      if (false)
-      {
-        return defaultValue;
-      }
       return builtin;
     }
 
@@ -67,11 +52,6 @@ namespace drone.user.pojo
 
     public DateTime createDate__(DateTime defaultValue)
     {
-      DateTime createDate = this.createDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return createDate;
     }
 
@@ -89,11 +69,6 @@ namespace drone.user.pojo
 
     public long genderUuid__(long defaultValue)
     {
-      long genderUuid = this.genderUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return genderUuid;
     }
 
@@ -117,21 +92,11 @@ namespace drone.user.pojo
 
     public int loginTimes__(int defaultValue)
     {
-      int loginTimes = this.loginTimes;
-      if (false)
-      {
-        return defaultValue;
-      }
       return loginTimes;
     }
 
     public bool manager__(bool defaultValue)
     {
-      bool manager = this.manager;
-      if (false)
-      {
-        return defaultValue;
-      }
       return manager;
     }
 
@@ -158,11 +123,6 @@ namespace drone.user.pojo
     /// </summary>
     public long parentUuid__(long defaultValue)
     {
-      long parentUuid = this.parentUuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return parentUuid;
     }
 
@@ -177,11 +137,6 @@ namespace drone.user.pojo
 
     public int retryTimes__(int defaultValue)
     {
-      int retryTimes = this.retryTimes;
-      if (false)
-      {
-        return defaultValue;
-      }
       return retryTimes;
     }
 
@@ -200,21 +155,11 @@ namespace drone.user.pojo
 
     public int sno__(int defaultValue)
     {
-      int sno = this.sno;
-      if (false)
-      {
-        return defaultValue;
-      }
       return sno;
     }
 
     public bool supervisor__(bool defaultValue)
     {
-      bool supervisor = this.supervisor;
-      if (false)
-      {
-        return defaultValue;
-      }
       return supervisor;
     }
 
@@ -229,11 +174,6 @@ namespace drone.user.pojo
 
     public DateTime updateDate__(DateTime defaultValue)
     {
-      DateTime updateDate = this.updateDate;
-      if (false)
-      {
-        return defaultValue;
-      }
       return updateDate;
     }
 
@@ -257,11 +197,6 @@ namespace drone.user.pojo
 
     public long uuid__(long defaultValue)
     {
-      long uuid = this.uuid;
-      if (false)
-      {
-        return defaultValue;
-      }
       return uuid;
     }
     #endregion

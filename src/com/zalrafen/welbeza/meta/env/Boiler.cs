@@ -22,15 +22,15 @@ namespace com.zalrafen.welbeza.meta.env
         /// the stored value, which is 0 or false when nothing was set.
         /// </summary>
         public double flow { get; set; }
-        public double flow__(double defaultValue) { _ = flow; if(false) return defaultValue; return flow; }
+        public double flow__(double defaultValue) { return flow; }
         public string message { get; set; }
         public string message__(string defaultValue) { if(message == null) return defaultValue; return message; }
         public double power { get; set; }
-        public double power__(double defaultValue) { _ = power; if(false) return defaultValue; return power; }
+        public double power__(double defaultValue) { return power; }
         public bool stop { get; set; }
-        public bool stop__(bool defaultValue) { _ = stop; if(false) return defaultValue; return stop; }
+        public bool stop__(bool defaultValue) { return stop; }
         public double temperature { get; set; }
-        public double temperature__(double defaultValue) { _ = temperature; if(false) return defaultValue; return temperature; }
+        public double temperature__(double defaultValue) { return temperature; }
         public object this[string property] { get { return Stub.GetPropertyValue(this, property); } set { Stub.SetPropertyValue(this, property, value); } }
         public bool __needLog = true;
     }

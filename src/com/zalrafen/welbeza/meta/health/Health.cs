@@ -22,7 +22,7 @@ namespace com.zalrafen.welbeza.meta.health
         /// the indexer, need converting.
         /// </summary>
         public int orgId { get; set; }
-        public int orgId__(int defaultValue) { _ = orgId; if(false) return defaultValue; return orgId; }
+        public int orgId__(int defaultValue) { return orgId; }
         public string simpleName { get; set; }
         public string simpleName__(string defaultValue) { if(simpleName == null) return defaultValue; return simpleName; }
         public object this[string property] { get { return Stub.GetPropertyValue(this, property); } set { Stub.SetPropertyValue(this, property, value); } }
@@ -47,7 +47,7 @@ namespace com.zalrafen.welbeza.meta.health
         /// stored count.
         /// </summary>
         public int cityCount { get; set; }
-        public int cityCount__(int defaultValue) { _ = cityCount; if(false) return defaultValue; return cityCount; }
+        public int cityCount__(int defaultValue) { return cityCount; }
         public string code { get; set; }
         public string code__(string defaultValue) { if(code == null) return defaultValue; return code; }
         public CompanyProjectStatistic data { get { return (CompanyProjectStatistic)Stub.GetValue(_data, "data", __needLog); } set { _data = value; } }
@@ -79,7 +79,7 @@ namespace com.zalrafen.welbeza.meta.health
     public class CompanyProjectStatistic_Value
     {
         public int projectCount { get; set; }
-        public int projectCount__(int defaultValue) { _ = projectCount; if(false) return defaultValue; return projectCount; }
+        public int projectCount__(int defaultValue) { return projectCount; }
         public string projectType { get; set; }
         public string projectType__(string defaultValue) { if(projectType == null) return defaultValue; return projectType; }
         public object this[string property] { get { return Stub.GetPropertyValue(this, property); } set { Stub.SetPropertyValue(this, property, value); } }
@@ -100,7 +100,7 @@ namespace com.zalrafen.welbeza.meta.health
         public List<object> data_1 { get { return (List<object>)Stub.GetNotNullArray(_data, "DiseaseAnalysis.data", typeof(List<object>), __needLog); } set { _data = value; } }
         public List<object> data__(List<object> defaultValue) { if(data == null) return defaultValue; return data; }
         public int diseaseCount { get; set; }
-        public int diseaseCount__(int defaultValue) { _ = diseaseCount; if(false) return defaultValue; return diseaseCount; }
+        public int diseaseCount__(int defaultValue) { return diseaseCount; }
         public string diseaseName { get; set; }
         public string diseaseName__(string defaultValue) { if(diseaseName == null) return defaultValue; return diseaseName; }
         public string message { get; set; }
@@ -205,27 +205,27 @@ namespace com.zalrafen.welbeza.meta.health
         /// the default.
         /// </summary>
         public int m50 { get; set; }
-        public int m50__(int defaultValue) { _ = m50; if(false) return defaultValue; return m50; }
+        public int m50__(int defaultValue) { return m50; }
         public int m60 { get; set; }
-        public int m60__(int defaultValue) { _ = m60; if(false) return defaultValue; return m60; }
+        public int m60__(int defaultValue) { return m60; }
         public int m70 { get; set; }
-        public int m70__(int defaultValue) { _ = m70; if(false) return defaultValue; return m70; }
+        public int m70__(int defaultValue) { return m70; }
         public int m80 { get; set; }
-        public int m80__(int defaultValue) { _ = m80; if(false) return defaultValue; return m80; }
+        public int m80__(int defaultValue) { return m80; }
         public int m90 { get; set; }
-        public int m90__(int defaultValue) { _ = m90; if(false) return defaultValue; return m90; }
+        public int m90__(int defaultValue) { return m90; }
         public string message { get; set; }
         public string message__(string defaultValue) { if(message == null) return defaultValue; return message; }
         public int w50 { get; set; }
-        public int w50__(int defaultValue) { _ = w50; if(false) return defaultValue; return w50; }
+        public int w50__(int defaultValue) { return w50; }
         public int w60 { get; set; }
-        public int w60__(int defaultValue) { _ = w60; if(false) return defaultValue; return w60; }
+        public int w60__(int defaultValue) { return w60; }
         public int w70 { get; set; }
-        public int w70__(int defaultValue) { _ = w70; if(false) return defaultValue; return w70; }
+        public int w70__(int defaultValue) { return w70; }
         public int w80 { get; set; }
-        public int w80__(int defaultValue) { _ = w80; if(false) return defaultValue; return w80; }
+        public int w80__(int defaultValue) { return w80; }
         public int w90 { get; set; }
-        public int w90__(int defaultValue) { _ = w90; if(false) return defaultValue; return w90; }
+        public int w90__(int defaultValue) { return w90; }
         public object this[string property] { get { return Stub.GetPropertyValue(this, property); } set { Stub.SetPropertyValue(this, property, value); } }
         public bool __needLog = true;
     }
@@ -238,9 +238,9 @@ namespace com.zalrafen.welbeza.meta.health
         public string ageType { get; set; }
         public string ageType__(string defaultValue) { if(ageType == null) return defaultValue; return ageType; }
         public int manAge { get; set; }
-        public int manAge__(int defaultValue) { _ = manAge; if(false) return defaultValue; return manAge; }
+        public int manAge__(int defaultValue) { return manAge; }
         public int womanAge { get; set; }
-        public int womanAge__(int defaultValue) { _ = womanAge; if(false) return defaultValue; return womanAge; }
+        public int womanAge__(int defaultValue) { return womanAge; }
         public object this[string property] { get { return Stub.GetPropertyValue(this, property); } set { Stub.SetPropertyValue(this, property, value); } }
         public bool __needLog = true;
     }
@@ -276,7 +276,7 @@ namespace com.zalrafen.welbeza.meta.health
         /// Held beside care, not computed from it, so it need not equal the sum of oldmanCount.
         /// </summary>
         public int totalCount { get; set; }
-        public int totalCount__(int defaultValue) { _ = totalCount; if(false) return defaultValue; return totalCount; }
+        public int totalCount__(int defaultValue) { return totalCount; }
         public object this[string property] { get { return Stub.GetPropertyValue(this, property); } set { Stub.SetPropertyValue(this, property, value); } }
         public bool __needLog = true;
     }
@@ -289,7 +289,7 @@ namespace com.zalrafen.welbeza.meta.health
         public string careLevelName { get; set; }
         public string careLevelName__(string defaultValue) { if(careLevelName == null) return defaultValue; return careLevelName; }
         public int oldmanCount { get; set; }
-        public int oldmanCount__(int defaultValue) { _ = oldmanCount; if(false) return defaultValue; return oldmanCount; }
+        public int oldmanCount__(int defaultValue) { return oldmanCount; }
         public object this[string property] { get { return Stub.GetPropertyValue(this, property); } set { Stub.SetPropertyValue(this, property, value); } }
         public bool __needLog = true;
     }
@@ -307,7 +307,7 @@ namespace com.zalrafen.welbeza.meta.health
         public string areaId { get; set; }
         public string areaId__(string defaultValue) { if(areaId == null) return defaultValue; return areaId; }
         public int bedCount { get; set; }
-        public int bedCount__(int defaultValue) { _ = bedCount; if(false) return defaultValue; return bedCount; }
+        public int bedCount__(int defaultValue) { return bedCount; }
         public string cityId { get; set; }
         public string cityId__(string defaultValue) { if(cityId == null) return defaultValue; return cityId; }
         public string code { get; set; }

@@ -32,11 +32,10 @@ namespace com.zalrafen.welbeza.meta.hk
         public HkCameras_Value data__(HkCameras_Value defaultValue) { if(data == null) return defaultValue; return data; }
         public int errorCode { get; set; }
         /// <summary>
-        /// An int cannot be null, so the guarded branch is never taken: the stored value is always
-        /// returned and defaultValue has no effect. The same holds for every value-type accessor of
-        /// this shape below.
+        /// An int cannot be null, so the stored value is always returned and defaultValue has no
+        /// effect. The same holds for every value-type accessor of this shape below.
         /// </summary>
-        public int errorCode__(int defaultValue) { _ = errorCode; if(false) return defaultValue; return errorCode; }
+        public int errorCode__(int defaultValue) { return errorCode; }
         public string errorMessage { get; set; }
         public string errorMessage__(string defaultValue) { if(errorMessage == null) return defaultValue; return errorMessage; }
         /// <summary>
@@ -60,13 +59,13 @@ namespace com.zalrafen.welbeza.meta.hk
     public class HkCameras_Data
     {
         public int cameraChannelNum { get; set; }
-        public int cameraChannelNum__(int defaultValue) { _ = cameraChannelNum; if(false) return defaultValue; return cameraChannelNum; }
+        public int cameraChannelNum__(int defaultValue) { return cameraChannelNum; }
         public string cameraName { get; set; }
         public string cameraName__(string defaultValue) { if(cameraName == null) return defaultValue; return cameraName; }
         public string cameraRtsp { get; set; }
         public string cameraRtsp__(string defaultValue) { if(cameraRtsp == null) return defaultValue; return cameraRtsp; }
         public int cameraType { get; set; }
-        public int cameraType__(int defaultValue) { _ = cameraType; if(false) return defaultValue; return cameraType; }
+        public int cameraType__(int defaultValue) { return cameraType; }
         public string cameraUuid { get; set; }
         public string cameraUuid__(string defaultValue) { if(cameraUuid == null) return defaultValue; return cameraUuid; }
         public string encoderUuid { get; set; }
@@ -74,15 +73,15 @@ namespace com.zalrafen.welbeza.meta.hk
         public string keyBoardCode { get; set; }
         public string keyBoardCode__(string defaultValue) { if(keyBoardCode == null) return defaultValue; return keyBoardCode; }
         public int onLineStatus { get; set; }
-        public int onLineStatus__(int defaultValue) { _ = onLineStatus; if(false) return defaultValue; return onLineStatus; }
+        public int onLineStatus__(int defaultValue) { return onLineStatus; }
         public int orderNum { get; set; }
-        public int orderNum__(int defaultValue) { _ = orderNum; if(false) return defaultValue; return orderNum; }
+        public int orderNum__(int defaultValue) { return orderNum; }
         public string regionUuid { get; set; }
         public string regionUuid__(string defaultValue) { if(regionUuid == null) return defaultValue; return regionUuid; }
         public string resAuths { get; set; }
         public string resAuths__(string defaultValue) { if(resAuths == null) return defaultValue; return resAuths; }
         public int smartSupport { get; set; }
-        public int smartSupport__(int defaultValue) { _ = smartSupport; if(false) return defaultValue; return smartSupport; }
+        public int smartSupport__(int defaultValue) { return smartSupport; }
         public string smartType { get; set; }
         public string smartType__(string defaultValue) { if(smartType == null) return defaultValue; return smartType; }
         public string unitUuid { get; set; }
@@ -92,7 +91,7 @@ namespace com.zalrafen.welbeza.meta.hk
         /// a boxed long.
         /// </summary>
         public long updateTime { get; set; }
-        public long updateTime__(long defaultValue) { _ = updateTime; if(false) return defaultValue; return updateTime; }
+        public long updateTime__(long defaultValue) { return updateTime; }
         public object this[string property] { get { return Stub.GetPropertyValue(this, property); } set { Stub.SetPropertyValue(this, property, value); } }
         public bool __needLog = true;
     }
@@ -120,11 +119,11 @@ namespace com.zalrafen.welbeza.meta.hk
         /// </summary>
         public List<HkCameras_Data> list__(List<HkCameras_Data> defaultValue) { if(list == null) return defaultValue; return list; }
         public int pageNo { get; set; }
-        public int pageNo__(int defaultValue) { _ = pageNo; if(false) return defaultValue; return pageNo; }
+        public int pageNo__(int defaultValue) { return pageNo; }
         public int pageSize { get; set; }
-        public int pageSize__(int defaultValue) { _ = pageSize; if(false) return defaultValue; return pageSize; }
+        public int pageSize__(int defaultValue) { return pageSize; }
         public int total { get; set; }
-        public int total__(int defaultValue) { _ = total; if(false) return defaultValue; return total; }
+        public int total__(int defaultValue) { return total; }
         public object this[string property] { get { return Stub.GetPropertyValue(this, property); } set { Stub.SetPropertyValue(this, property, value); } }
         public bool __needLog = true;
     }
@@ -145,7 +144,7 @@ namespace com.zalrafen.welbeza.meta.hk
         public List<object> data_1 { get { return (List<object>)Stub.GetNotNullArray(_data, "HkNetZones.data", typeof(List<object>), __needLog); } set { _data = value; } }
         public List<object> data__(List<object> defaultValue) { if(data == null) return defaultValue; return data; }
         public int errorCode { get; set; }
-        public int errorCode__(int defaultValue) { _ = errorCode; if(false) return defaultValue; return errorCode; }
+        public int errorCode__(int defaultValue) { return errorCode; }
         public string errorMessage { get; set; }
         public string errorMessage__(string defaultValue) { if(errorMessage == null) return defaultValue; return errorMessage; }
         public string netZoneName { get; set; }

@@ -42,8 +42,7 @@ public class HkClientListResponse<T> {
                     set;
             }public int errorCode__(int defaultValue) {
                 // int cannot be null; the default argument is ignored.
-                errorCode.GetType();
-                if (false)return defaultValue; else return errorCode;
+                return errorCode;
             }
         public string errorMessage {
                     get;

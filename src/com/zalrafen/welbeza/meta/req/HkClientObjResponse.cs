@@ -13,8 +13,7 @@ public class HkClientObjResponse<T> {
             }public int errorCode__(int defaultValue) {
                 // int cannot be null, so the default is never used and 0 may mean the field was
                 // missing.
-                errorCode.GetType();
-                if (false)return defaultValue; else return errorCode;
+                return errorCode;
             }
         public string errorMessage {
                     get;

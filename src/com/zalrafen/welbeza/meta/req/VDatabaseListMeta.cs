@@ -31,8 +31,7 @@ public class VDatabaseListMeta {
             }public long timestamp__(long defaultValue) {
                 // long cannot be null; the default argument is ignored and a missing timestamp
                 // reads 0.
-                timestamp.GetType();
-                if (false)return defaultValue; else return timestamp;
+                return timestamp;
             }
     /// <summary>
     /// Reflective indexer by property name.

@@ -18,8 +18,7 @@ public class AirTickerCruise {
             }public long amount__(long defaultValue) {
                 // Value-type accessors can never be null, so the default argument is never
                 // returned.
-                amount.GetType();
-                if (false)return defaultValue; else return amount;
+                return amount;
             }
         public string cityName {
                     get;
@@ -81,8 +80,7 @@ public class AirTickerCruise {
                     get;
                     set;
             }public int range__(int defaultValue) {
-                range.GetType();
-                if (false)return defaultValue; else return range;
+                return range;
             }
     /// <summary>
     /// Indexer that gets or sets a property by name through reflection; unknown names read as null

@@ -100,8 +100,7 @@ public class TravelIndex {
             }public long idxDataId__(long defaultValue) {
                 // long can never be null; the default argument is ignored, and 0 may mean the
                 // field was missing.
-                idxDataId.GetType();
-                if (false)return defaultValue; else return idxDataId;
+                return idxDataId;
             }
         public string idxFreq {
                     get;
