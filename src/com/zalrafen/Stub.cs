@@ -405,8 +405,7 @@ namespace com.zalrafen
                     if (message?.res != null)
                     {
                         NeedLog.Value = false;
-                        var ret = JsonConvert.DeserializeObject(message.res, returnType);
-                        return ret;
+                        return JsonConvert.DeserializeObject(message.res, returnType);
                     }
                     Log.Debug("Stub","Request error, error is "+rawData);
                     return null;
